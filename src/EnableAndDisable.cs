@@ -1,0 +1,46 @@
+using UnityEngine;
+
+
+
+public partial class EnableAndDisable : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+      
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Find sees only active objects, so cache the controls while visible; the reference
+        // survives hiding.
+        if(!Freak)
+        {
+            Freak = GameObject.Find("Controles-Mobile");
+        }
+
+        
+        if (B1.activeSelf==true ||B2.activeSelf == true || B3.activeSelf == true ||B4.activeSelf == true ||B5.activeSelf == true ||B6.activeSelf == true)
+        {
+            
+
+            Freak.SetActive(false);
+
+            Debug.Log("Agora vai");
+
+        }
+        
+
+        
+        // Negation of the check above: exactly one branch runs each frame.
+        if (B1.activeSelf != true && B2.activeSelf != true && B3.activeSelf != true && B4.activeSelf != true && B5.activeSelf != true && B6.activeSelf != true )
+        {
+
+            Freak.SetActive(true);
+
+                }
+       
+
+    }
+}
