@@ -4,6 +4,9 @@ using UnityEngine;
 
 public partial class EnableAndDisable : MonoBehaviour
 {
+    public GameObject B1, B2, B3, B4, B5, B6;
+    GameObject Freak;
+
     // Start is called before the first frame update
     void Start()
     {
