@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class EnableAndDisable : MonoBehaviour
 {
     public GameObject B1, B2, B3, B4, B5, B6;
-    GameObject Freak;
+    GameObject Controls;
 
     // Start is called before the first frame update
     void Start()
@@ -18,9 +18,9 @@ public partial class EnableAndDisable : MonoBehaviour
     {
         // Find sees only active objects, so cache the controls while visible; the reference
         // survives hiding.
-        if(!Freak)
+        if(!Controls)
         {
-            Freak = GameObject.Find("Controles-Mobile");
+            Controls = GameObject.Find("Controles-Mobile");
         }
 
         
@@ -28,7 +28,7 @@ public partial class EnableAndDisable : MonoBehaviour
         {
             
 
-            Freak.SetActive(false);
+            Controls.SetActive(false);
 
             Debug.Log("Agora vai");
 
@@ -40,7 +40,7 @@ public partial class EnableAndDisable : MonoBehaviour
         if (B1.activeSelf != true && B2.activeSelf != true && B3.activeSelf != true && B4.activeSelf != true && B5.activeSelf != true && B6.activeSelf != true )
         {
 
-            Freak.SetActive(true);
+            Controls.SetActive(true);
 
                 }
        
